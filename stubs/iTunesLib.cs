@@ -1,0 +1,73 @@
+// Stand-in for iTunes' COM type library (iTunesLib). iTunes is a Windows host program that can't
+// run here, so this is a plain player over a text library: the file named by ITUNES_LIBRARY, one
+// track a line, artist, name and album separated by tabs. It holds only the members TinyTunes calls.
+using System;
+using System.IO;
+using System.Linq;
+
+namespace iTunesLib
+{
+    public enum ITPlayerState { ITPlayerStateStopped, ITPlayerStatePlaying }
+
+    public class Track
+    {
+        public string Artist { get; set; }
+        public string Name { get; set; }
+        public string Album { get; set; }
+    }
+
+    // Every object reaches the same player, as every COM connection reaches the one running iTunes.
+    public class iTunesApp
+    {
+        static int position = -1;
+        static ITPlayerState state = ITPlayerState.ITPlayerStateStopped;
+
+        static Track[] Library()
+        {
+            string path = Environment.GetEnvironmentVariable("ITUNES_LIBRARY");
+            if (string.IsNullOrEmpty(path) || !File.Exists(path))
+                return new Track[0];
+            return File.ReadAllLines(path).Select(line => line.Split('\t'))
+                .Select(f => new Track { Artist = f[0], Name = f.Length > 1 ? f[1] : "", Album = f.Length > 2 ? f[2] : "" })
+                .ToArray();
+        }
+
+        public ITPlayerState PlayerState { get { return state; } }
+
+        public Track CurrentTrack
+        {
+            get
+            {
+                Track[] tracks = Library();
+                return position >= 0 && position < tracks.Length ? tracks[position] : null;
+            }
+        }
+
+        public void Play()
+        {
+            if (CurrentTrack == null)
+                position = 0;
+            if (CurrentTrack != null)
+                state = ITPlayerState.ITPlayerStatePlaying;
+        }
+
+        public void Pause()
+        {
+            state = ITPlayerState.ITPlayerStateStopped;
+        }
+
+        public void NextTrack()
+        {
+            int count = Library().Length;
+            if (count > 0)
+                position = CurrentTrack == null ? 0 : (position + 1) % count;
+        }
+
+        public void PreviousTrack()
+        {
+            int count = Library().Length;
+            if (CurrentTrack != null)
+                position = (position + count - 1) % count;
+        }
+    }
+}
