@@ -40,8 +40,7 @@ namespace TinyTunes
 
             if (iTunesp.Length == 0)
             {
-                MessageBox.Show("iTunes is not active, start iTunes?", "caption", MessageBoxButtons.YesNo);
-                DialogResult dr = new DialogResult();
+                DialogResult dr = MessageBox.Show("iTunes is not active, start iTunes?", "caption", MessageBoxButtons.YesNo);
                 if (dr == DialogResult.No)
                     this.Close();
                 else
