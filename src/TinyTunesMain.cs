@@ -147,9 +147,11 @@ namespace TinyTunes
             //If we have a song, display artist, title and album on the tool tip
             try
             {
-                // These fields are never assigned after they are initialised as empty, so this
-                // first tooltip shows the labels with no values; hover and the track buttons
-                // replace it with live data.
+                // With no current track the catch below leaves the tooltip unset; hover and the
+                // track buttons replace it with live data.
+                artist = check.CurrentTrack.Artist;
+                songName = check.CurrentTrack.Name;
+                album = check.CurrentTrack.Album;
                 artistInfo.SetToolTip(infoSpace, "Artist: " + artist + "\nSongtitle: " + songName + "\nAlbum: " + album);
             }
             catch (System.NullReferenceException)
