@@ -78,6 +78,7 @@ namespace TinyTunes
             this.playImage.TabStop = false;
             this.playImage.MouseDown += new System.Windows.Forms.MouseEventHandler(this.playImage_MouseDown);
             this.playImage.MouseUp += new System.Windows.Forms.MouseEventHandler(this.playImage_MouseUp);
+            this.playImage.MouseMove += new System.Windows.Forms.MouseEventHandler(this.TinyTunesMain_MouseMove);
             // 
             // backBox
             // 
@@ -91,6 +92,7 @@ namespace TinyTunes
             this.backBox.TabStop = false;
             this.backBox.MouseDown += new System.Windows.Forms.MouseEventHandler(this.backBox_MouseDown);
             this.backBox.MouseUp += new System.Windows.Forms.MouseEventHandler(this.backBox_MouseUp);
+            this.backBox.MouseMove += new System.Windows.Forms.MouseEventHandler(this.TinyTunesMain_MouseMove);
             // 
             // forwardBox
             // 
@@ -104,6 +106,7 @@ namespace TinyTunes
             this.forwardBox.TabStop = false;
             this.forwardBox.MouseDown += new System.Windows.Forms.MouseEventHandler(this.forwardBox_MouseDown);
             this.forwardBox.MouseUp += new System.Windows.Forms.MouseEventHandler(this.forwardBox_MouseUp);
+            this.forwardBox.MouseMove += new System.Windows.Forms.MouseEventHandler(this.TinyTunesMain_MouseMove);
             // 
             // artistInfo
             // 
