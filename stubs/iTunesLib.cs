@@ -34,20 +34,19 @@ namespace iTunesLib
 
         public ITPlayerState PlayerState { get { return state; } }
 
-        public Track CurrentTrack
+        static Track At(Track[] tracks)
         {
-            get
-            {
-                Track[] tracks = Library();
-                return position >= 0 && position < tracks.Length ? tracks[position] : null;
-            }
+            return position >= 0 && position < tracks.Length ? tracks[position] : null;
         }
+
+        public Track CurrentTrack { get { return At(Library()); } }
 
         public void Play()
         {
-            if (CurrentTrack == null)
+            Track[] tracks = Library();
+            if (At(tracks) == null)
                 position = 0;
-            if (CurrentTrack != null)
+            if (At(tracks) != null)
                 state = ITPlayerState.ITPlayerStatePlaying;
         }
 
@@ -58,16 +57,16 @@ namespace iTunesLib
 
         public void NextTrack()
         {
-            int count = Library().Length;
-            if (count > 0)
-                position = CurrentTrack == null ? 0 : (position + 1) % count;
+            Track[] tracks = Library();
+            if (tracks.Length > 0)
+                position = At(tracks) == null ? 0 : (position + 1) % tracks.Length;
         }
 
         public void PreviousTrack()
         {
-            int count = Library().Length;
-            if (CurrentTrack != null)
-                position = (position + count - 1) % count;
+            Track[] tracks = Library();
+            if (At(tracks) != null)
+                position = (position + tracks.Length - 1) % tracks.Length;
         }
     }
 }
