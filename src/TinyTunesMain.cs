@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Drawing;
 using System.Windows.Forms;
 using iTunesLib;
@@ -22,6 +23,16 @@ namespace TinyTunes
         String artist = "";
         String songName = "";
         String album = "";
+
+        //Button images, each read from disk once and then reused on every press
+        Dictionary<String, Image> buttonImages = new Dictionary<String, Image>();
+
+        private Image buttonImage(String file)
+        {
+            if (!buttonImages.ContainsKey(file))
+                buttonImages[file] = Image.FromFile(file);
+            return buttonImages[file];
+        }
 
         //This is our main form for the actual window
         public TinyTunesMain()
@@ -100,10 +111,10 @@ namespace TinyTunes
                 // Only the playing and stopped states change the image; any other state keeps the
                 // current image.
                 if (check.PlayerState == iTunesLib.ITPlayerState.ITPlayerStatePlaying)
-                    playImage.BackgroundImage = Image.FromFile("Pause_over.png");
+                    playImage.BackgroundImage = buttonImage("Pause_over.png");
 
                 else if (check.PlayerState == iTunesLib.ITPlayerState.ITPlayerStateStopped)
-                    playImage.BackgroundImage = Image.FromFile("Play_over.png");
+                    playImage.BackgroundImage = buttonImage("Play_over.png");
             }
         
 
@@ -115,13 +126,13 @@ namespace TinyTunes
                 if (check.PlayerState == iTunesLib.ITPlayerState.ITPlayerStatePlaying)
                 {
                     iTunes.pauseSong();
-                    playImage.BackgroundImage = Image.FromFile("Play_empty.png");
+                    playImage.BackgroundImage = buttonImage("Play_empty.png");
                 }
 
                 else if (check.PlayerState == iTunesLib.ITPlayerState.ITPlayerStateStopped)
                 {
                     iTunes.playSong();
-                    playImage.BackgroundImage = Image.FromFile("Pause_out.png");
+                    playImage.BackgroundImage = buttonImage("Pause_out.png");
                 }
             }
         
@@ -137,7 +148,7 @@ namespace TinyTunes
             // Only the playing state sets an image at load; otherwise the play button keeps its
             // designer look.
             if (check.PlayerState == iTunesLib.ITPlayerState.ITPlayerStatePlaying)
-                playImage.BackgroundImage = Image.FromFile("Pause_out.png");
+                playImage.BackgroundImage = buttonImage("Pause_out.png");
 
 
             //Adjust the backcolor of our the back and forward buttons so that we can see the playImage
@@ -163,7 +174,7 @@ namespace TinyTunes
         private void backBox_MouseDown(object sender, MouseEventArgs e)
         {
             TinyTunesMain_MouseDown(sender, e);
-            backBox.BackgroundImage = Image.FromFile("Back_over.png");
+            backBox.BackgroundImage = buttonImage("Back_over.png");
         }
 
         //used to set the look of the button coming back up
@@ -171,7 +182,7 @@ namespace TinyTunes
         private void backBox_MouseUp(object sender, MouseEventArgs e)
         {
             iTunes.previousSong();
-            backBox.BackgroundImage = Image.FromFile("Play_empty.png");
+            backBox.BackgroundImage = buttonImage("Play_empty.png");
             // Refreshes the cache before the tooltip is built, since previousSong does not update
             // the track fields.
             iTunes.updateInfo();
@@ -182,7 +193,7 @@ namespace TinyTunes
         private void forwardBox_MouseDown(object sender, MouseEventArgs e)
         {
             TinyTunesMain_MouseDown(sender, e);
-            forwardBox.BackgroundImage = Image.FromFile("Forward_over.png");
+            forwardBox.BackgroundImage = buttonImage("Forward_over.png");
         }
 
         //used to set the look of the button coming back up
@@ -190,7 +201,7 @@ namespace TinyTunes
         private void forwardBox_MouseUp(object sender, MouseEventArgs e)
         {
             iTunesApp current = new iTunesApp();
-            forwardBox.BackgroundImage = Image.FromFile("Play_empty.png");
+            forwardBox.BackgroundImage = buttonImage("Play_empty.png");
             iTunes.nextSong();
            // nextSong has already refreshed the cached fields, so no separate updateInfo call is
            // needed here.
