@@ -31,14 +31,14 @@ namespace TinyTunes
             this.components = new System.ComponentModel.Container();
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(TinyTunesMain));
             this.minimizeBox = new System.Windows.Forms.PictureBox();
-            this.pictureBox1 = new System.Windows.Forms.PictureBox();
+            this.closeBox = new System.Windows.Forms.PictureBox();
             this.playImage = new System.Windows.Forms.PictureBox();
             this.backBox = new System.Windows.Forms.PictureBox();
             this.forwardBox = new System.Windows.Forms.PictureBox();
             this.artistInfo = new System.Windows.Forms.ToolTip(this.components);
             this.infoSpace = new System.Windows.Forms.PictureBox();
             ((System.ComponentModel.ISupportInitialize)(this.minimizeBox)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.pictureBox1)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.closeBox)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.playImage)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.backBox)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.forwardBox)).BeginInit();
@@ -54,18 +54,18 @@ namespace TinyTunes
             this.minimizeBox.Size = new System.Drawing.Size(10, 4);
             this.minimizeBox.TabIndex = 0;
             this.minimizeBox.TabStop = false;
-            this.minimizeBox.Click += new System.EventHandler(this.pictureBox1_Click);
+            this.minimizeBox.Click += new System.EventHandler(this.minimizeBox_Click);
             // 
-            // pictureBox1
+            // closeBox
             // 
-            this.pictureBox1.BackColor = System.Drawing.Color.Transparent;
-            this.pictureBox1.Location = new System.Drawing.Point(104, 1);
-            this.pictureBox1.Margin = new System.Windows.Forms.Padding(2, 3, 2, 3);
-            this.pictureBox1.Name = "pictureBox1";
-            this.pictureBox1.Size = new System.Drawing.Size(10, 9);
-            this.pictureBox1.TabIndex = 1;
-            this.pictureBox1.TabStop = false;
-            this.pictureBox1.Click += new System.EventHandler(this.pictureBox1_Click_1);
+            this.closeBox.BackColor = System.Drawing.Color.Transparent;
+            this.closeBox.Location = new System.Drawing.Point(104, 1);
+            this.closeBox.Margin = new System.Windows.Forms.Padding(2, 3, 2, 3);
+            this.closeBox.Name = "closeBox";
+            this.closeBox.Size = new System.Drawing.Size(10, 9);
+            this.closeBox.TabIndex = 1;
+            this.closeBox.TabStop = false;
+            this.closeBox.Click += new System.EventHandler(this.closeBox_Click);
             // 
             // playImage
             // 
@@ -139,7 +139,7 @@ namespace TinyTunes
             this.Controls.Add(this.forwardBox);
             this.Controls.Add(this.backBox);
             this.Controls.Add(this.playImage);
-            this.Controls.Add(this.pictureBox1);
+            this.Controls.Add(this.closeBox);
             this.Controls.Add(this.minimizeBox);
             this.Cursor = System.Windows.Forms.Cursors.Hand;
             this.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F);
@@ -157,7 +157,7 @@ namespace TinyTunes
             this.MouseDown += new System.Windows.Forms.MouseEventHandler(this.TinyTunesMain_MouseDown);
             this.MouseMove += new System.Windows.Forms.MouseEventHandler(this.TinyTunesMain_MouseMove);
             ((System.ComponentModel.ISupportInitialize)(this.minimizeBox)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.pictureBox1)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.closeBox)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.playImage)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.backBox)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.forwardBox)).EndInit();
@@ -169,7 +169,7 @@ namespace TinyTunes
         #endregion
 
         private System.Windows.Forms.PictureBox minimizeBox;
-        private System.Windows.Forms.PictureBox pictureBox1;
+        private System.Windows.Forms.PictureBox closeBox;
         private System.Windows.Forms.PictureBox playImage;
         private System.Windows.Forms.PictureBox backBox;
         private System.Windows.Forms.PictureBox forwardBox;

@@ -90,13 +90,13 @@ namespace TinyTunes
         }
 
         //Minimizes the window
-        private void pictureBox1_Click(object sender, EventArgs e)
+        private void minimizeBox_Click(object sender, EventArgs e)
         {
             this.WindowState = FormWindowState.Minimized;
         }
 
         //closes the window
-        private void pictureBox1_Click_1(object sender, EventArgs e)
+        private void closeBox_Click(object sender, EventArgs e)
         {
             this.Close();
         }

@@ -180,7 +180,7 @@ namespace TinyTunes.Tests
         public void CloseBoxClosesTheWindow()
         {
             Open();
-            Raise(form.Controls["pictureBox1"], "OnClick", EventArgs.Empty);
+            Raise(form.Controls["closeBox"], "OnClick", EventArgs.Empty);
             Assert.True(form.IsDisposed);
         }
 
