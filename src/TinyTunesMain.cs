@@ -200,7 +200,6 @@ namespace TinyTunes
         // used to go to our next song, then update the track info for forward button
         private void forwardBox_MouseUp(object sender, MouseEventArgs e)
         {
-            iTunesApp current = new iTunesApp();
             forwardBox.BackgroundImage = buttonImage("Play_empty.png");
             iTunes.nextSong();
            // nextSong has already refreshed the cached fields, so no separate updateInfo call is
